@@ -559,6 +559,10 @@ namespace Pololu.Jrk
                 {
                     g.SetClip(invalidateArea);
                     UpdateTransform(g);
+                    // Drawn in pixels: under unequal x and y scales Mono's pen comes out many
+                    // pixels wide.
+                    path.Transform(g.Transform);
+                    g.ResetTransform();
                     g.DrawPath(pen, path);
                 }
             }
@@ -824,6 +828,8 @@ namespace Pololu.Jrk
                     // cannot draw over the margins or labels.
                     g.SetClip(invalidateArea);
                     UpdateTransform(g);
+                    Matrix toPixels = g.Transform;
+                    g.ResetTransform();
                     // One GraphicsPath is reused across all stored paths, and each is Reset before
                     // its points are loaded.
                     using (GraphicsPath gPath = new GraphicsPath())
@@ -833,6 +839,7 @@ namespace Pololu.Jrk
                             continue;
                         gPath.Reset();
                         gPath.AddLines(pd.points);
+                        gPath.Transform(toPixels);
                         using (Pen p = new Pen(pd.color))
                             g.DrawPath(p, gPath);
                     }

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using FirmwareUpgrade;
+using System;
 using Pololu.Jrk;
 using Pololu.UsbWrapper;
 using Microsoft.Win32;
@@ -7,4 +7,12 @@ using System.Security.AccessControl;
 
 namespace Pololu.Jrk
 {
+    static class JrkConfigurationUtility
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new MainWindow());
+        }
+    }
 }

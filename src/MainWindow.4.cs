@@ -83,7 +83,7 @@ namespace Pololu.Jrk
 
         private void FeedbackDetect_Click(object sender, EventArgs e)
         {
-            if (cachedParameters.getJrkParameter(jrkParameter.FEEDBACK_MODE) != (byte)feedback_mode.ANALOG_MODE)
+            if (cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
             {
                 displayException("Feedback mode must be Analog before using the Feedback Detect function.");
                 return;
@@ -91,7 +91,7 @@ namespace Pololu.Jrk
 
             // This compares the device's stored mode with the combo box index, so the combo items
             // must be in the same order as the mode values.
-            if ((ulong)cachedParameters.getJrkParameter(jrkParameter.FEEDBACK_MODE) != (ulong)feedbackMode.SelectedIndex)
+            if ((ulong)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (ulong)feedbackMode.SelectedIndex)
             {
                 displayException("You must apply the new feedback mode before using the Feedback Detect function." +
                     "  Please click the \"" + ApplyButton.Text + "\" button.");
@@ -161,15 +161,15 @@ namespace Pololu.Jrk
         /** Moves the user through the steps of learning the input. */
         private void LearnButton_Click(object sender, EventArgs e)
         {
-            if (cachedParameters.getJrkParameter(jrkParameter.INPUT_MODE) != (byte)input_mode.INPUT_ANALOG
-                && cachedParameters.getJrkParameter(jrkParameter.INPUT_MODE) != (byte)input_mode.INPUT_PULSE_WIDTH)
+            if (cachedParameters.getJrkParameter(jrkParameter.InputMode) != (byte)input_mode.INPUT_ANALOG
+                && cachedParameters.getJrkParameter(jrkParameter.InputMode) != (byte)input_mode.INPUT_PULSE_WIDTH)
             {
                 displayException("You must be in analog or pulse width input mode to use the Learn Input Range function.");
                 return;
             }
 
             // The combo box index must equal the stored mode value; see the feedback check above.
-            if ((ulong)cachedParameters.getJrkParameter(jrkParameter.INPUT_MODE) != (ulong)inputMode.SelectedIndex)
+            if ((ulong)cachedParameters.getJrkParameter(jrkParameter.InputMode) != (ulong)inputMode.SelectedIndex)
             {
                 displayException("You must apply the new input mode before using the Learn Input Range function.");
                 return;
@@ -299,7 +299,7 @@ namespace Pololu.Jrk
 
             // Checking for analog feedback is probably unnecessary due to the checks above, but there could be
             // other error flags that are still set so there's no harm in checking.
-            if((byte)cachedParameters.getJrkParameter(jrkParameter.FEEDBACK_MODE) != (byte)feedback_mode.ANALOG_MODE)
+            if((byte)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
             {
                 displayException("Feedback mode must be Analog to detect the motor direction.");
                 suppressEvents = false;
@@ -312,37 +312,37 @@ namespace Pololu.Jrk
             jrk.motorOff();
 
             // Prepare for motor direction detect.
-            jrk.setJrkParameter(jrkParameter.INPUT_MODE, (byte)input_mode.USB_MODE);
+            jrk.setJrkParameter(jrkParameter.InputMode, (byte)input_mode.USB_MODE);
             // These values are written to the device only for the test and take effect on
             // reinitialize(). They are restored from cachedParameters, not from the form, so
             // unapplied edits in the form are never sent here.
-            jrk.setJrkParameter(jrkParameter.RESET_INTEGRAL_TIMEOUT, 1);
-            jrk.setJrkParameter(jrkParameter.MAXIMUM_ACCELERATION_CONSTANT, 3);
-            jrk.setJrkParameter(jrkParameter.MAXIMUM_DECELERATION_CONSTANT, 8);
-            jrk.setJrkParameter(jrkParameter.FORWARD_LOSS_LIMIT, 0);
-            jrk.setJrkParameter(jrkParameter.REVERSE_LOSS_LIMIT, 0);
+            jrk.setJrkParameter(jrkParameter.ResetIntegralTimeout, 1);
+            jrk.setJrkParameter(jrkParameter.MaximumAccelerationConstant, 3);
+            jrk.setJrkParameter(jrkParameter.MaximumDecelerationConstant, 8);
+            jrk.setJrkParameter(jrkParameter.ForwardLossLimit, 0);
+            jrk.setJrkParameter(jrkParameter.ReverseLossLimit, 0);
             jrk.reinitialize();
 
             bool detected = DoMotorDirectionDetect();
 
             // Restore the affected parameters
-            jrk.setJrkParameter(jrkParameter.INPUT_MODE, cachedParameters.getJrkParameter(jrkParameter.INPUT_MODE));
-            jrk.setJrkParameter(jrkParameter.RESET_INTEGRAL_TIMEOUT,
-                cachedParameters.getJrkParameter(jrkParameter.RESET_INTEGRAL_TIMEOUT));
-            jrk.setJrkParameter(jrkParameter.MAXIMUM_ACCELERATION_CONSTANT,
-                cachedParameters.getJrkParameter(jrkParameter.MAXIMUM_ACCELERATION_CONSTANT));
-            jrk.setJrkParameter(jrkParameter.MAXIMUM_DECELERATION_CONSTANT,
-                cachedParameters.getJrkParameter(jrkParameter.MAXIMUM_DECELERATION_CONSTANT));
-            jrk.setJrkParameter(jrkParameter.FORWARD_LOSS_LIMIT,
-                cachedParameters.getJrkParameter(jrkParameter.FORWARD_LOSS_LIMIT));
-            jrk.setJrkParameter(jrkParameter.REVERSE_LOSS_LIMIT,
-                cachedParameters.getJrkParameter(jrkParameter.REVERSE_LOSS_LIMIT));
+            jrk.setJrkParameter(jrkParameter.InputMode, cachedParameters.getJrkParameter(jrkParameter.InputMode));
+            jrk.setJrkParameter(jrkParameter.ResetIntegralTimeout,
+                cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout));
+            jrk.setJrkParameter(jrkParameter.MaximumAccelerationConstant,
+                cachedParameters.getJrkParameter(jrkParameter.MaximumAccelerationConstant));
+            jrk.setJrkParameter(jrkParameter.MaximumDecelerationConstant,
+                cachedParameters.getJrkParameter(jrkParameter.MaximumDecelerationConstant));
+            jrk.setJrkParameter(jrkParameter.ForwardLossLimit,
+                cachedParameters.getJrkParameter(jrkParameter.ForwardLossLimit));
+            jrk.setJrkParameter(jrkParameter.ReverseLossLimit,
+                cachedParameters.getJrkParameter(jrkParameter.ReverseLossLimit));
             jrk.reinitialize();
             jrk.motorOff();
             // Wait twice the device's reset-integral timeout, capped at 100, so at most 200 ms (a
             // timeout of 30 gives 60 ms). The motor is switched off once before and once after
             // this wait.
-            System.Threading.Thread.Sleep((int)(Math.Min((int)cachedParameters.getJrkParameter(jrkParameter.RESET_INTEGRAL_TIMEOUT), 100)*2));
+            System.Threading.Thread.Sleep((int)(Math.Min((int)cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout), 100)*2));
             jrk.motorOff();
             
             suppressEvents = false;
@@ -438,7 +438,7 @@ namespace Pololu.Jrk
             {
                 bool oldMotorInvert = motorInvert.Checked;
                 // With feedback inverted on the device, the meaning of "reversed" flips.
-                if (1 == cachedParameters.getJrkParameter(jrkParameter.FEEDBACK_INVERT))
+                if (1 == cachedParameters.getJrkParameter(jrkParameter.FeedbackInvert))
                     motorInvert.Checked = !reversed;
                 else
                     motorInvert.Checked = reversed;
@@ -687,13 +687,13 @@ namespace Pololu.Jrk
             }
 
             // this magic value tells the device to reset
-            jrk.setJrkParameter(jrkParameter.RESET_TO_FACTORY_SETTINGS, 0xFF);
+            jrk.setJrkParameter(jrkParameter.ResetToFactorySettings, 0xFF);
 
             // trigger the device to reset itself
             jrk.reinitialize();
 
             // Wait a little while
-            int timeToWait = (int)cachedParameters.getJrkParameter(jrkParameter.RESET_INTEGRAL_TIMEOUT) * 2 + 1000;
+            int timeToWait = (int)cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout) * 2 + 1000;
             int ticksToWait = timeToWait / 10;
             
             for (int i = 0; i < ticksToWait; i++)

@@ -1,194 +1,16 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Deployment.Application;
+using System.Threading;
 using System.Windows.Forms;
+using Pololu.UsbWrapper;
 
 namespace Pololu.Jrk
 {
     public partial class MainWindow : Form, IJrkParameterHolder
     {
-        private IContainer components;
-        private SplitContainer splitContainer1;
-        private SplitContainer splitContainer2;
-        private TabControl tabControl1;
-        private TabPage InputTab;
-        private TabPage FeedbackTab;
-        private TabPage pidTab;
-        private TabPage MotorTab;
-        private ComboBox motorPwmFrequency;
-        private Button ReloadButton;
-        private Button ApplyButton;
-        private Label labelMotorPwmFrequency;
-        private CheckBox motorInvert;
-        private TabPage ErrorTab;
-        private CheckBox feedbackPowerWithAux;
-        private CheckBox feedbackInvert;
-        private Button motorDirectionDetect;
-        private ComboBox inputMode;
-        private ComboBox feedbackMode;
-        private Label label6;
-        private NumericUpDown maxCurrentReverse;
-        private NumericUpDown maxDutyCycleReverse;
-        private NumericUpDown maxAccelerationReverse;
-        private NumericUpDown maxCurrentForward;
-        private Label label8;
-        private NumericUpDown maxDutyCycleForward;
-        private Label label7;
-        private NumericUpDown maxAccelerationForward;
-        private CheckBox motorAsymmetric;
-        private Label label10;
-        private Label label9;
-        private NumericUpDown outputMaximum;
-        private NumericUpDown outputNeutral;
-        private NumericUpDown outputMinimum;
-        private Label label15;
-        private CheckBox controlAsymmetric;
-        private Label label14;
-        private NumericUpDown inputMaximum;
-        private Label label11;
-        private Label label12;
-        private NumericUpDown inputNeutralMin;
-        private NumericUpDown inputMinimum;
-        private Label label13;
-        private Label label17;
-        private NumericUpDown feedbackMaximum;
-        private Label label19;
-        private NumericUpDown feedbackMinimum;
-        private Label label20;
-        private Button FeedbackDetect;
-        private Button InputResetRangeButton;
-        private Button FeedbackResetRange;
-        private NumericUpDown inputNeutralMax;
-        private Label label3;
-        private NumericUpDown serialTimeout;
-        private RadioButton serialModeUartFixedBaud;
-        private MenuStrip menuStrip1;
-        private ToolStripMenuItem fileToolStripMenuItem;
-        private ToolStripMenuItem editToolStripMenuItem;
-        private ToolStripMenuItem helpToolStripMenuItem;
-        private NumericUpDown currentCalibrationReverse;
-        private NumericUpDown currentCalibrationForward;
-        private Label label31;
-        private NumericUpDown brakeDurationReverse;
-        private NumericUpDown brakeDurationForward;
-        private Label label32;
-        private CheckBox enableCrc;
-        private GroupBox serialGroupBox;
-        private Button LearnButton;
-        private CheckBox inputInvert;
-        private Label label4;
-        private NumericUpDown pidPeriod;
-        private CheckBox inputPowerWithAux;
-        private PIDConstantControl proportionalConstantControl;
-        private PIDConstantControl derivativeConstantControl;
-        private PIDConstantControl integralConstantControl;
-        private PIDConstantControl pidConstantControl2;
-        private Label label5;
-        private NumericUpDown numericUpDown6;
-        private Label label22;
-        private NumericUpDown pidIntegralLimit;
-        private CheckBox PIDResetIntegral;
-        private NumericUpDown fixedBaudRate;
-        private Label label23;
-        private ComboBox deviceList;
-        private Label scaledFeedbackValueLabel;
-        private TextBox scaledFeedbackValue;
-        private Timer slowTimer;
-        private ProgressBar applyProgressBar;
-        private TextBox pidPeriodCount;
-        private Label label16;
-        private TextBox pidPeriodExceeded;
-        private Label label18;
-        private ComboBox InputAnalogSamples;
-        private Label label24;
-        private ComboBox FeedbackAnalogSamples;
-        private Label label27;
-        private HScrollBar targetScrollbar;
-        private Label label28;
-        private ToolStripMenuItem upgradeFirmwareToolStripMenuItem;
-        private BackgroundWorker backgroundWorker;
-        private TextBox errorLabel;
-        private Label label29;
-        private RadioButton whenOffCoast;
-        private RadioButton whenOffBrake;
-        private Button resetCountsButton;
-        private Label labelTarget;
-        private TextBox targetValue;
-        private ErrorControl errorWaitingForCommand;
-        private Label label2;
-        private Label labelErrorCurrentlyStoppingMotor;
-        private Label labelErrorResponse;
-        private Label labelErrorName;
-        private Label labelErrorBitMask;
-        private ErrorControl errorSerialTimeout;
-        private ErrorControl errorSerialProtocol;
-        private ErrorControl errorSerialCRC;
-        private ErrorControl errorSerialSignal;
-        private ErrorControl errorMaxCurrentExceeded;
-        private ErrorControl errorFeedbackDisconnect;
-        private ErrorControl errorInputDisconnect;
-        private ErrorControl errorInputInvalid;
-        private ErrorControl errorMotorDriver;
-        private ErrorControl errorNoPower;
-        private GroupBox manualTargetGroupBox;
-        private Label labelTargetScrollbarLowEnd;
-        private CheckBox autoSendTargetCheckbox;
-        private Label labelTargetScrollbarHighEnd;
-        private NumericUpDown targetEntry;
-        private Button setTargetButton;
-        private Button clearErrorsButton;
-        private ErrorControl errorControl1;
-        private Label labelSerialDeviceNumber;
-        private NumericUpDown serialDeviceNumber;
-        private ErrorControl errorControl2;
-        private RadioButton serialModeUartDetectBaud;
-        private Label labelInputScalingDegree;
-        private ComboBox inputScalingDegree;
-        private CheckBox stopMotorCheckBox;
-        private GroupBox inputScalingGroupBox;
-        private GroupBox inputAnalogGroupBox;
-        private Label labelInputMode;
-        private Label labelInputDisconnectMin;
-        private RadioButton serialModeUsbChained;
-        private RadioButton serialModeUsbDualPort;
-        private Label labelInputDisconnectMaximum;
-        private NumericUpDown inputDisconnectMinimum;
-        private Label label1;
         private NumericUpDown inputDisconnectMaximum;
-        private NumericUpDown feedbackDisconnectMaximum;
-        private Label labelFeedbackDisconnectMaximum;
-        private NumericUpDown feedbackDisconnectMinimum;
-        private Label labelFeedbackDisconnectMinimum;
-        private ToolStripMenuItem saveSettingsToolStripMenuItem;
-        private ToolStripMenuItem loadSettingsToolStripMenuItem;
-        private Label labelMotorMaxDutyCycleWhileFeedbackOutOfRange;
-        private NumericUpDown maxDutyCycleWhileFeedbackOutOfRange;
-        private Label label21;
-        private GroupBox feedbackScalingGroupBox;
-        private GroupBox feedbackAnalogGroupBox;
-        private Label label30;
-        private CheckBox neverSuspend;
-        private Label inputScalingOrderWarning;
-        private Label feedbackScalingOrderWarning;
-        private ToolStripMenuItem exitToolStripMenuItem;
-        private Label label34;
-        private Label label33;
-        private Label label35;
-        private NumericUpDown deadZone;
-        private Label label36;
-        private Label connectionLostLabel;
-        private GraphPanel graphPreview;
-        private ToolStripMenuItem aboutToolStripMenuItem;
-        private ToolStripMenuItem cutToolStripMenuItem;
-        private ToolStripMenuItem copyToolStripMenuItem;
-        private ToolStripMenuItem pasteToolStripMenuItem;
-        private Label firmwareVersionLabel;
-        private Button motorOnButton;
-        private Button motorOffButton;
-        private ToolStripMenuItem windowToolStripMenuItem;
-        private ToolStripMenuItem variablesVsTimeToolStripMenuItem;
-        private ToolStripMenuItem resetToFactorySettingsToolStripMenuItem;
-        private NumericUpDown feedbackDeadzone;
-        private ToolStripMenuItem goToOnlineDocumentationToolStripMenuItem;
 
         private Jrk jrk;
         private StreamedData data;
@@ -198,6 +20,362 @@ namespace Pololu.Jrk
         /// True only while device values are being copied into the controls.
         /// </summary>
         private bool suppressEvents;
+        /// <summary>
+        /// The device's parameters as last read or applied.
+        /// </summary>
+        private CachedParameters cachedParameters = new CachedParameters();
+        /// <summary>
+        /// Set by backgroundWorker when the connected device stops answering.
+        /// </summary>
+        private volatile bool connectionLost;
+
+        /// <summary>
+        /// The parameters the form's controls hold: those getJrkParameter has a case for.
+        /// </summary>
+        internal static readonly jrkParameter[] formParameters = Array.FindAll(
+            (jrkParameter[])Enum.GetValues(typeof(jrkParameter)), p => p <= jrkParameter.PIDResetIntegral);
+
+        public MainWindow()
+        {
+            InitializeComponent();
+            data = new StreamedData(1000);
+            dataClone = data.Clone();
+            graphWindow = new GraphWindow();
+        }
+
+        /// <summary>
+        /// The neutral point the input scaling has when Asymmetric is unchecked: 0..4095 gives
+        /// 2048.
+        /// </summary>
+        private decimal inputNeutralSymmetric
+        {
+            get { return (int)(inputMinimum.Value + inputMaximum.Value + 1) / 2; }
+        }
+
+        private decimal outputNeutralSymmetric
+        {
+            get { return (int)(outputMinimum.Value + outputMaximum.Value + 1) / 2; }
+        }
+
+        private void MainWindow_Load(object sender, EventArgs e)
+        {
+            refreshDeviceList();
+            backgroundWorker.RunWorkerAsync();
+        }
+
+        private void MainWindow_Shown(object sender, EventArgs e)
+        {
+            if (deviceList.Items.Count != 0)
+                deviceList.SelectedIndex = 0;
+        }
+
+        private void refreshDeviceList()
+        {
+            deviceList.Items.Clear();
+            foreach (DeviceListItem item in Jrk.getConnectedDevices())
+                deviceList.Items.Add(item);
+        }
+
+        private void deviceList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            disconnect();
+            if (deviceList.SelectedIndex < 0)
+                return;
+            try
+            {
+                jrk = new Jrk((DeviceListItem)deviceList.SelectedItem);
+            }
+            catch (Exception exception)
+            {
+                displayException(exception, "There was an error connecting to the device.");
+                return;
+            }
+            data.Reset();
+            connectionLost = false;
+            updateFormFromDevice();
+        }
+
+        private void disconnect()
+        {
+            if (jrk == null)
+                return;
+            jrk.disconnect();
+            jrk = null;
+            firmwareVersionLabel.Visible = false;
+        }
+
+        /// <summary>
+        /// Reads every parameter from the device into cachedParameters and the form.
+        /// </summary>
+        private void updateFormFromDevice()
+        {
+            try
+            {
+                foreach (jrkParameter parameter in Enum.GetValues(typeof(jrkParameter)))
+                {
+                    uint value = jrk.getJrkParameter(parameter);
+                    cachedParameters.setJrkParameter(parameter, value);
+                    setJrkParameter(parameter, value);
+                }
+                suppressEvents = true;
+                deadZone.Value = Math.Max(0, (int)(inputNeutralMax.Value - inputNeutralMin.Value) / 2);
+                suppressEvents = false;
+                firmwareVersionLabel.Text = "Firmware version: " + jrk.firmwareVersionString;
+                firmwareVersionLabel.Visible = true;
+                UpdateEnabledStatesAndComputedValues(null, null);
+                ApplyButton.Enabled = false;
+            }
+            catch (Exception exception)
+            {
+                suppressEvents = false;
+                displayException(exception, "There was an error reading the settings from the device.");
+            }
+        }
+
+        private void ReloadButton_Click(object sender, EventArgs e)
+        {
+            if (jrk == null)
+            {
+                displayException("You must first connect to a jrk.");
+                return;
+            }
+            updateFormFromDevice();
+        }
+
+        private void ApplyButton_Click(object sender, EventArgs e)
+        {
+            if (jrk == null)
+            {
+                displayException("You must first connect to a jrk.");
+                return;
+            }
+            applyProgressBar.Visible = true;
+            try
+            {
+                for (int i = 0; i < formParameters.Length; i++)
+                {
+                    uint value = getJrkParameter(formParameters[i]);
+                    jrk.setJrkParameter(formParameters[i], value);
+                    cachedParameters.setJrkParameter(formParameters[i], value);
+                    applyProgressBar.Value = applyProgressBar.Maximum * (i + 1) / formParameters.Length;
+                    applyProgressBar.Refresh();
+                }
+                jrk.reinitialize();
+                ApplyButton.Enabled = false;
+            }
+            catch (Exception exception)
+            {
+                displayException(exception, "There was an error applying the settings to the device.");
+            }
+            applyProgressBar.Visible = false;
+            applyProgressBar.Value = 0;
+        }
+
+        private void EnableApplyButton(object sender, EventArgs e)
+        {
+            if (!suppressEvents)
+                ApplyButton.Enabled = true;
+        }
+
+        private void UpdateEnabledStatesAndComputedValues(object sender, EventArgs e)
+        {
+            manualTargetGroupBox.Enabled = inputMode.SelectedIndex == (int)input_mode.USB_MODE;
+            inputScalingGroupBox.Enabled = inputMode.SelectedIndex != (int)input_mode.USB_MODE;
+            inputAnalogGroupBox.Enabled = inputMode.SelectedIndex == (int)input_mode.INPUT_ANALOG;
+            feedbackScalingGroupBox.Enabled = feedbackMode.SelectedIndex != (int)feedback_mode.NONE_MODE;
+            feedbackAnalogGroupBox.Enabled = feedbackMode.SelectedIndex == (int)feedback_mode.ANALOG_MODE;
+            fixedBaudRate.Enabled = serialModeUartFixedBaud.Checked;
+
+            inputNeutralMin.Enabled = inputNeutralMax.Enabled = outputNeutral.Enabled = controlAsymmetric.Checked;
+            deadZone.Enabled = !controlAsymmetric.Checked;
+
+            maxAccelerationReverse.Enabled = maxDutyCycleReverse.Enabled = currentCalibrationReverse.Enabled =
+                maxCurrentReverse.Enabled = brakeDurationReverse.Enabled = motorAsymmetric.Checked;
+
+            UpdateComputedValuesAndEnableApplyButton(sender, e);
+        }
+
+        /// <summary>
+        /// Unless Asymmetric is checked, makes the neutral values symmetric and the reverse motor
+        /// limits equal to the forward ones. Shows the order warnings and enables Apply.
+        /// </summary>
+        private void UpdateComputedValuesAndEnableApplyButton(object sender, EventArgs e)
+        {
+            // Values arriving from the device stay as they are.
+            if (!suppressEvents)
+            {
+                if (!controlAsymmetric.Checked)
+                {
+                    inputNeutralMin.Value = Math.Max(inputNeutralMin.Minimum, inputNeutralSymmetric - deadZone.Value);
+                    inputNeutralMax.Value = Math.Min(inputNeutralMax.Maximum, inputNeutralSymmetric + deadZone.Value);
+                    outputNeutral.Value = outputNeutralSymmetric;
+                }
+                if (!motorAsymmetric.Checked)
+                {
+                    maxAccelerationReverse.Value = maxAccelerationForward.Value;
+                    maxDutyCycleReverse.Value = maxDutyCycleForward.Value;
+                    currentCalibrationReverse.Value = currentCalibrationForward.Value;
+                    maxCurrentReverse.Value = maxCurrentForward.Value;
+                    brakeDurationReverse.Value = brakeDurationForward.Value;
+                }
+            }
+
+            inputScalingOrderWarning.Visible = !(inputDisconnectMinimum.Value <= inputMinimum.Value &&
+                inputMinimum.Value <= inputNeutralMin.Value && inputNeutralMin.Value <= inputNeutralMax.Value &&
+                inputNeutralMax.Value <= inputMaximum.Value && inputMaximum.Value <= inputDisconnectMaximum.Value &&
+                outputMinimum.Value <= outputNeutral.Value && outputNeutral.Value <= outputMaximum.Value);
+            feedbackScalingOrderWarning.Visible = !(feedbackDisconnectMinimum.Value <= feedbackMinimum.Value &&
+                feedbackMinimum.Value <= feedbackMaximum.Value && feedbackMaximum.Value <= feedbackDisconnectMaximum.Value);
+
+            EnableApplyButton(sender, e);
+        }
+
+        /// <summary>
+        /// Puts the input's neutral range around the neutral point, Dead Zone to each side.
+        /// </summary>
+        private void updateInputNeutral(ushort neutral)
+        {
+            inputNeutralMin.Value = Math.Max(inputNeutralMin.Minimum, neutral - deadZone.Value);
+            inputNeutralMax.Value = Math.Min(inputNeutralMax.Maximum, neutral + deadZone.Value);
+        }
+
+        /// <summary>
+        /// Reads the device's variables into data until cancelled, counting each error's
+        /// occurrences in its control.
+        /// </summary>
+        private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            IList<ErrorControl> controls = errorControls;
+            while (!backgroundWorker.CancellationPending)
+            {
+                Jrk device = jrk;
+                Thread.Sleep(10);
+                if (device == null)
+                    continue;
+                jrkVariablesWithTime reading = new jrkVariablesWithTime();
+                try
+                {
+                    reading.vars = device.getVariables();
+                }
+                catch (Exception)
+                {
+                    connectionLost = device == jrk;
+                    continue;
+                }
+                reading.time = Environment.TickCount;
+                data.Add(reading);
+                foreach (ErrorControl control in controls)
+                {
+                    if ((reading.vars.errorOccurredBits >> control.BitNumber & 1) != 0)
+                        control.temporaryCountHolder++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows the newest reading.
+        /// </summary>
+        private void slowTimer_Tick(object sender, EventArgs e)
+        {
+            if (connectionLost && !connectionLostLabel.Visible)
+            {
+                connectionLostLabel.Text = "Connection to " + Jrk.productName + " " + deviceList.Text + " was lost.";
+                firmwareVersionLabel.Visible = false;
+            }
+            connectionLostLabel.Visible = connectionLost;
+            updateMotorButtons();
+            if (jrk == null || data.Size == 0)
+                return;
+
+            dataClone = data.Clone();
+            Variables vars = dataClone.GetData(dataClone.BufferSize - 1).vars;
+            targetValue.Text = vars.target.ToString();
+            scaledFeedbackValue.Text = vars.scaledFeedback.ToString();
+            errorLabel.Text = "0x" + vars.errorFlagBits.ToString("X4");
+            pidPeriodCount.Text = vars.pidPeriodCount.ToString();
+            pidPeriodExceeded.Text = vars.pidPeriodExceeded != 0 ? "Yes" : "No";
+            stopMotorCheckBox.Checked = vars.errorFlagBits != 0;
+            foreach (ErrorControl control in errorControls)
+            {
+                control.Stopping = (vars.errorFlagBits >> control.BitNumber & 1) != 0;
+                control.Count = control.temporaryCountHolder;
+            }
+            graphWindow.plot(dataClone, (int)cachedParameters.getJrkParameter(jrkParameter.PIDPeriod), graphPreview);
+        }
+
+        private void resetCountsButton_Click(object sender, EventArgs e)
+        {
+            foreach (ErrorControl control in errorControls)
+                control.Count = 0;
+        }
+
+        private void upgradeFirmwareToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (jrk == null)
+            {
+                displayException("You must first connect to a jrk.");
+                return;
+            }
+            if (!confirm("The " + Jrk.productName + " will leave USB and start its bootloader, which then takes the new firmware."
+                + "  Start the bootloader?", "Upgrade firmware"))
+                return;
+            try
+            {
+                jrk.startBootloader();
+            }
+            catch (Exception exception)
+            {
+                displayException(exception, "There was an error starting the bootloader.");
+                return;
+            }
+            disconnect();
+            using (FirmwareUpgrade firmwareUpgrade = new FirmwareUpgrade())
+                firmwareUpgrade.ShowDialog();
+            refreshDeviceList();
+            MainWindow_Shown(sender, e);
+        }
+
+        private void MainWindow_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            backgroundWorker.CancelAsync();
+            disconnect();
+        }
+
+        /// <summary>
+        /// Asks an OK/Cancel question; true on OK.
+        /// </summary>
+        private static bool command(string message, string caption)
+        {
+            return DialogResult.OK == MessageBox.Show(message, caption, MessageBoxButtons.OKCancel);
+        }
+
+        /// <summary>
+        /// Asks a Yes/No question; true on Yes.
+        /// </summary>
+        private static bool confirm(string message, string caption)
+        {
+            return DialogResult.Yes == MessageBox.Show(message, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+        }
+
+        public static void displayException(string message)
+        {
+            MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        public static void displayException(Exception exception)
+        {
+            displayException(exception, "");
+        }
+
+        /// <summary>
+        /// Shows the message, then the exception's message and those of its inner exceptions.
+        /// </summary>
+        public static void displayException(Exception exception, string message)
+        {
+            for (Exception e = exception; e != null; e = e.InnerException)
+                message += "\n\n" + e.Message;
+            displayException(message.Trim());
+        }
 
         /// <summary>
         /// Recomputed after every input, output or neutral value arrives, so the checkbox follows
@@ -205,7 +383,7 @@ namespace Pololu.Jrk
         /// </summary>
         public void updateControlAsymmetric()
         {
-            controlAsymmetric.Checked = (inputNeutralMin.Value + inputNeutralMin.Value) / 2 != inputNeutralSymmetric || outputNeutral.Value != outputNeutralSymmetric;
+            controlAsymmetric.Checked = (inputNeutralMin.Value + inputNeutralMax.Value) / 2 != inputNeutralSymmetric || outputNeutral.Value != outputNeutralSymmetric;
         }
 
         /// <summary>
@@ -295,6 +473,7 @@ namespace Pololu.Jrk
                 case jrkParameter.DerivativeExponent: derivativeConstantControl.ExponentValue = value; break;
                 case jrkParameter.PIDPeriod: pidPeriod.Value = value; break;
                 case jrkParameter.IntegralLimit: pidIntegralLimit.Value = value; break;
+                case jrkParameter.PIDResetIntegral: PIDResetIntegral.Checked = value == 1; break;
 
                 // Feedback 
                 case jrkParameter.FeedbackMode: feedbackMode.SelectedIndex = (int)value; break;
