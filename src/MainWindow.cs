@@ -41,6 +41,7 @@ namespace Pololu.Jrk
             data = new StreamedData(1000);
             dataClone = data.Clone();
             graphWindow = new GraphWindow();
+            components.Add(graphWindow);
         }
 
         /// <summary>
@@ -240,13 +241,13 @@ namespace Pololu.Jrk
         }
 
         /// <summary>
-        /// Reads the device's variables into data until cancelled, counting each error's
-        /// occurrences in its control.
+        /// Reads the device's variables into data until cancelled or the window is gone, counting
+        /// each error's occurrences in its control.
         /// </summary>
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             IList<ErrorControl> controls = errorControls;
-            while (!backgroundWorker.CancellationPending)
+            while (!backgroundWorker.CancellationPending && !IsDisposed)
             {
                 Jrk device = jrk;
                 Thread.Sleep(10);

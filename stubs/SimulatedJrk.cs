@@ -33,7 +33,7 @@ namespace Pololu.UsbWrapper
         Dictionary<jrkParameter, uint> parameters = new Dictionary<jrkParameter, uint>();
         ushort target;
         ushort errorFlags = 1 << (int)jrkError.WaitingForCommand;
-        ushort errorsOccurred;
+        ushort errorsOccurred = 1 << (int)jrkError.WaitingForCommand;
         double feedbackPin = 2048;
         double inputPin = 2048;
         string pinsFileState;
@@ -107,7 +107,7 @@ namespace Pololu.UsbWrapper
                     errorFlags &= unchecked((ushort)~(1 << (int)jrkError.WaitingForCommand));
                     return 0;
                 case JrkDevice.REQUEST_MOTOR_OFF:
-                    errorFlags |= 1 << (int)jrkError.WaitingForCommand;
+                    raise(1 << (int)jrkError.WaitingForCommand, errorFlags);
                     return 0;
                 case JrkDevice.REQUEST_CLEAR_ERRORS:
                     // Errors whose cause is still there come back at the next update.
@@ -188,9 +188,18 @@ namespace Pololu.UsbWrapper
             if (this[jrkParameter.FeedbackMode] == (uint)feedback_mode.ANALOG_MODE &&
                 (feedbackPin < this[jrkParameter.FeedbackDisconnectMinimum] || feedbackPin > this[jrkParameter.FeedbackDisconnectMaximum]))
                 raised |= 1 << (int)jrkError.FeedbackDisconnect;
-            raised &= (ushort)this[jrkParameter.EnabledErrors];
-            errorsOccurred |= (ushort)(raised & ~errorFlags);
-            errorFlags = (ushort)((errorFlags & (this[jrkParameter.LatchedErrors] | 1)) | raised);
+            ushort before = errorFlags;
+            errorFlags &= (ushort)(this[jrkParameter.LatchedErrors] | 1 << (int)jrkError.WaitingForCommand);
+            raise((ushort)(raised & this[jrkParameter.EnabledErrors]), before);
+        }
+
+        /// <summary>
+        /// Sets the error bits; those that weren't set before count as occurred.
+        /// </summary>
+        void raise(int bits, ushort before)
+        {
+            errorsOccurred |= (ushort)(bits & ~before);
+            errorFlags |= (ushort)bits;
         }
 
         int getVariables(byte[] data)
