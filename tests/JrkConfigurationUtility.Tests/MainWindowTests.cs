@@ -401,7 +401,7 @@ namespace Pololu.Jrk.Tests
 
             Assert.IsType<FirmwareUpgrade>(dialogs[0]);
             Assert.True(SimulatedJrk.devices[0].inBootloader);
-            Assert.Equal(1, get<ComboBox>("deviceList").Items.Count);
+            Assert.Single(get<ComboBox>("deviceList").Items);
             Assert.Equal("Firmware version: 1.3", get<Label>("firmwareVersionLabel").Text);
         }
 
