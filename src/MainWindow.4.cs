@@ -518,16 +518,17 @@ namespace Pololu.Jrk
             Dispose();
         }
 
+        // Only the back colour marks the hover: a new BorderStyle makes Mono recreate the
+        // preview's window under the pointer, which raises MouseLeave and MouseEnter again
+        // without end.
         private void graphPreview_MouseEnter(object sender, EventArgs e)
         {
-            graphPreview.BorderStyle = BorderStyle.FixedSingle;
             graphPreview.PlotBackColor = Color.AliceBlue;
         }
 
 
         private void graphPreview_MouseLeave(object sender, EventArgs e)
         {
-            graphPreview.BorderStyle = BorderStyle.None;
             graphPreview.PlotBackColor = Color.White;
         }
 

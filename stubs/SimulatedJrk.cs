@@ -172,12 +172,14 @@ namespace Pololu.UsbWrapper
             {
                 string text = File.ReadAllText(pinsFile);
                 string state = File.GetLastWriteTimeUtc(pinsFile).Ticks + " " + text;
-                if (state != pinsFileState)
+                string[] pins = text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                double input, feedback;
+                // A file caught half written is read again at the next request.
+                if (state != pinsFileState && pins.Length == 2 && double.TryParse(pins[0], out input) && double.TryParse(pins[1], out feedback))
                 {
                     pinsFileState = state;
-                    string[] pins = text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-                    inputPin = double.Parse(pins[0]);
-                    feedbackPin = double.Parse(pins[1]);
+                    inputPin = input;
+                    feedbackPin = feedback;
                 }
             }
 
