@@ -36,7 +36,6 @@ namespace Pololu.Jrk
             // nameLabel
             // 
             this.nameLabel.AutoSize = true;
-            this.nameLabel.Font = new Font(this.Font, FontStyle.Bold);
             this.nameLabel.Location = new Point(12, 12);
             this.nameLabel.Text = Jrk.productName + " Configuration Utility";
             // 

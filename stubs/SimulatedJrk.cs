@@ -170,7 +170,10 @@ namespace Pololu.UsbWrapper
             string pinsFile = Environment.GetEnvironmentVariable("JRK_PINS");
             if (pinsFile != null && File.Exists(pinsFile))
             {
-                string text = File.ReadAllText(pinsFile);
+                string text;
+                // Shared for writing, so that the file can be edited while it is read.
+                using (StreamReader reader = new StreamReader(new FileStream(pinsFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    text = reader.ReadToEnd();
                 string state = File.GetLastWriteTimeUtc(pinsFile).Ticks + " " + text;
                 string[] pins = text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                 double input, feedback;

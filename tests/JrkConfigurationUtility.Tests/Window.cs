@@ -45,8 +45,17 @@ namespace Pololu.Jrk.Tests
             if (!window.IsDisposed)
                 window.Close();
             pump(100);
+            window.Dispose();
+            foreach (Form dialog in dialogs)
+                dialog.Dispose();
             answerTimer.Dispose();
             File.Delete(pinsFile);
+            // Mono's finalizer crashes on fonts still waiting for it when the process ends, so
+            // the window's are finalized now.
+            window = null;
+            dialogs = null;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         protected void pins(int input, int feedback)
