@@ -11,8 +11,6 @@ namespace Pololu.UsbWrapper
 {
     public class SimulatedJrk
     {
-        public const ushort vendorId = 0x1FFB;
-
         /// <summary>
         /// The controllers plugged in: one on firmware 1.1, one on a later version.
         /// </summary>

@@ -34,7 +34,7 @@ namespace Pololu.UsbWrapper
             List<DeviceListItem> list = new List<DeviceListItem>();
             foreach (SimulatedJrk s in SimulatedJrk.devices)
             {
-                if (!s.inBootloader && vendorId == SimulatedJrk.vendorId && Array.IndexOf(productIds, s.productId) >= 0)
+                if (!s.inBootloader && vendorId == Pololu.Jrk.Jrk.vendorID && Array.IndexOf(productIds, s.productId) >= 0)
                     list.Add(new DeviceListItem("#" + s.serialNumber, s.serialNumber));
             }
             return list;

@@ -92,10 +92,10 @@ namespace Pololu.Jrk.Tests
             Assert.Empty(messages);
             click("ReloadButton");
 
-            StringWriter saved = new StringWriter();
-            foreach (jrkParameter parameter in MainWindow.formParameters)
-                saved.WriteLine(parameter + " " + window.getJrkParameter(parameter));
-            Assert.Equal("Initialized 0" + Environment.NewLine + string.Join(Environment.NewLine, settings) + Environment.NewLine, saved.ToString());
+            string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            answer("Save", fileName(saved));
+            click("saveSettingsToolStripMenuItem");
+            Assert.Equal(new[] { "Initialized 0" }.Concat(settings), File.ReadAllLines(saved));
         }
 
         [Fact]
