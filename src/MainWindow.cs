@@ -207,8 +207,7 @@ namespace Pololu.Jrk
             {
                 if (!controlAsymmetric.Checked)
                 {
-                    inputNeutralMin.Value = Math.Max(inputNeutralMin.Minimum, inputNeutralSymmetric - deadZone.Value);
-                    inputNeutralMax.Value = Math.Min(inputNeutralMax.Maximum, inputNeutralSymmetric + deadZone.Value);
+                    updateInputNeutral((ushort)inputNeutralSymmetric);
                     outputNeutral.Value = outputNeutralSymmetric;
                 }
                 if (!motorAsymmetric.Checked)
