@@ -30,6 +30,16 @@ namespace Pololu.Jrk
         {
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                BG.Dispose();
+                dialog.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void AllocateBG()
         {
             if (BG != null)

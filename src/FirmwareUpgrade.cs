@@ -127,6 +127,7 @@ namespace Pololu.Jrk
         {
           browseButton.Enabled = true;
           fileTextbox.Enabled = true;
+          comCBox.Enabled = true;
           programButton.Enabled = true;
         }
       }
@@ -317,6 +318,7 @@ namespace Pololu.Jrk
           // the same port. On every path the thread re-enables them through enableButtons.
           browseButton.Enabled = false;
           fileTextbox.Enabled = false;
+          comCBox.Enabled = false;
           programButton.Enabled = false;
           progressBar.Visible = true;
           downloadFileThread = new Thread(downloadJrkFile);
@@ -331,6 +333,7 @@ namespace Pololu.Jrk
           serialPort.Close();
           browseButton.Enabled = true;
           fileTextbox.Enabled = true;
+          comCBox.Enabled = true;
           programButton.Enabled = true;
         }
       }

@@ -115,11 +115,10 @@ namespace Pololu.Jrk
         {
             get
             {
-                // PlotSize is measured from Size, which includes any border, while the setter
-                // works in ClientSize. With a border, setting and then reading PlotSize can give
-                // different values.
-                Size pSize = this.Size;
-                return new Size(pSize.Width - Margins.Left - Margins.Right, this.Size.Height - Margins.Top - Margins.Bottom);
+                // Measured from ClientSize, as the setter and the background bitmap are, so any
+                // border stays outside the plot.
+                Size pSize = this.ClientSize;
+                return new Size(pSize.Width - Margins.Left - Margins.Right, pSize.Height - Margins.Top - Margins.Bottom);
             }
             set
             {
@@ -252,6 +251,7 @@ namespace Pololu.Jrk
             {
                 axisLabelFontInternal = value;
                 recomputeLeftMargin();
+                recomputeBottomMargin();
                 Redraw();
             }
         }
@@ -372,6 +372,7 @@ namespace Pololu.Jrk
             set
             {
                 vDivFormatStringInternal = value;
+                recomputeLeftMargin();
                 Redraw();
             }
         }
@@ -878,8 +879,7 @@ namespace Pololu.Jrk
         /// </summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
-            // base.OnVisibleChanged is not called, so VisibleChanged event handlers on this
-            // control are not raised.
+            base.OnVisibleChanged(e);
             Redraw();
         }
     }//end class

@@ -1152,7 +1152,8 @@ namespace Pololu.Jrk
             this.targetScrollbar.LargeChange = 200;
             this.targetScrollbar.Location = new System.Drawing.Point(8, 19);
             this.targetScrollbar.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.targetScrollbar.Maximum = 4095;
+            // The user can scroll to Maximum - LargeChange + 1, which is 4095.
+            this.targetScrollbar.Maximum = 4294;
             this.targetScrollbar.Name = "targetScrollbar";
             this.targetScrollbar.Size = new System.Drawing.Size(446, 17);
             this.targetScrollbar.SmallChange = 10;

@@ -285,67 +285,75 @@ namespace Pololu.Jrk
             }
 
             suppressEvents = true;
-
-            // display an exception when trying to detect motor dir and there is already an error...the user could be confused
-            // because the motor is off anyway
-            if ((jrk.getVariables().errorFlagBits & ~0x09) != 0)
+            bool detected = false;
+            try
             {
-                displayException("An error is stopping the motor.  You must fix this before detecting the direction.");
-                // Every early exit after suppressEvents is set must clear it again, or the form's
-                // handlers stay muted.
-                suppressEvents = false;
-                return;
-            }
+                // display an exception when trying to detect motor dir and there is already an error...the user could be confused
+                // because the motor is off anyway
+                if ((jrk.getVariables().errorFlagBits & ~0x09) != 0)
+                {
+                    displayException("An error is stopping the motor.  You must fix this before detecting the direction.");
+                    suppressEvents = false;
+                    return;
+                }
 
-            // Checking for analog feedback is probably unnecessary due to the checks above, but there could be
-            // other error flags that are still set so there's no harm in checking.
-            if((byte)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
+                // Checking for analog feedback is probably unnecessary due to the checks above, but there could be
+                // other error flags that are still set so there's no harm in checking.
+                if((byte)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
+                {
+                    displayException("Feedback mode must be Analog to detect the motor direction.");
+                    suppressEvents = false;
+                    return;
+                }
+
+                // Starting the PID from the current position will likely cause the motor to move.  Also,
+                // the integral might have wound up past maximum duty cycle while the error flags were preventing
+                // the PID to be evaluated.
+                jrk.motorOff();
+
+                try
+                {
+                    // Prepare for motor direction detect.
+                    jrk.setJrkParameter(jrkParameter.InputMode, (byte)input_mode.USB_MODE);
+                    // These values are written to the device only for the test and take effect on
+                    // reinitialize(). They are restored from cachedParameters, not from the form, so
+                    // unapplied edits in the form are never sent here.
+                    jrk.setJrkParameter(jrkParameter.ResetIntegralTimeout, 1);
+                    jrk.setJrkParameter(jrkParameter.MaximumAccelerationConstant, 3);
+                    jrk.setJrkParameter(jrkParameter.MaximumDecelerationConstant, 8);
+                    jrk.setJrkParameter(jrkParameter.ForwardLossLimit, 0);
+                    jrk.setJrkParameter(jrkParameter.ReverseLossLimit, 0);
+                    jrk.reinitialize();
+
+                    detected = DoMotorDirectionDetect();
+                }
+                finally
+                {
+                    // Restore the affected parameters
+                    jrk.setJrkParameter(jrkParameter.InputMode, cachedParameters.getJrkParameter(jrkParameter.InputMode));
+                    jrk.setJrkParameter(jrkParameter.ResetIntegralTimeout,
+                        cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout));
+                    jrk.setJrkParameter(jrkParameter.MaximumAccelerationConstant,
+                        cachedParameters.getJrkParameter(jrkParameter.MaximumAccelerationConstant));
+                    jrk.setJrkParameter(jrkParameter.MaximumDecelerationConstant,
+                        cachedParameters.getJrkParameter(jrkParameter.MaximumDecelerationConstant));
+                    jrk.setJrkParameter(jrkParameter.ForwardLossLimit,
+                        cachedParameters.getJrkParameter(jrkParameter.ForwardLossLimit));
+                    jrk.setJrkParameter(jrkParameter.ReverseLossLimit,
+                        cachedParameters.getJrkParameter(jrkParameter.ReverseLossLimit));
+                    jrk.reinitialize();
+                    jrk.motorOff();
+                    // Wait twice the device's reset-integral timeout, capped at 100, so at most 200 ms (a
+                    // timeout of 30 gives 60 ms). The motor is switched off once before and once after
+                    // this wait.
+                    System.Threading.Thread.Sleep((int)(Math.Min((int)cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout), 100)*2));
+                    jrk.motorOff();
+                }
+            }
+            finally
             {
-                displayException("Feedback mode must be Analog to detect the motor direction.");
                 suppressEvents = false;
-                return;
             }
-
-            // Starting the PID from the current position will likely cause the motor to move.  Also,
-            // the integral might have wound up past maximum duty cycle while the error flags were preventing
-            // the PID to be evaluated.
-            jrk.motorOff();
-
-            // Prepare for motor direction detect.
-            jrk.setJrkParameter(jrkParameter.InputMode, (byte)input_mode.USB_MODE);
-            // These values are written to the device only for the test and take effect on
-            // reinitialize(). They are restored from cachedParameters, not from the form, so
-            // unapplied edits in the form are never sent here.
-            jrk.setJrkParameter(jrkParameter.ResetIntegralTimeout, 1);
-            jrk.setJrkParameter(jrkParameter.MaximumAccelerationConstant, 3);
-            jrk.setJrkParameter(jrkParameter.MaximumDecelerationConstant, 8);
-            jrk.setJrkParameter(jrkParameter.ForwardLossLimit, 0);
-            jrk.setJrkParameter(jrkParameter.ReverseLossLimit, 0);
-            jrk.reinitialize();
-
-            bool detected = DoMotorDirectionDetect();
-
-            // Restore the affected parameters
-            jrk.setJrkParameter(jrkParameter.InputMode, cachedParameters.getJrkParameter(jrkParameter.InputMode));
-            jrk.setJrkParameter(jrkParameter.ResetIntegralTimeout,
-                cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout));
-            jrk.setJrkParameter(jrkParameter.MaximumAccelerationConstant,
-                cachedParameters.getJrkParameter(jrkParameter.MaximumAccelerationConstant));
-            jrk.setJrkParameter(jrkParameter.MaximumDecelerationConstant,
-                cachedParameters.getJrkParameter(jrkParameter.MaximumDecelerationConstant));
-            jrk.setJrkParameter(jrkParameter.ForwardLossLimit,
-                cachedParameters.getJrkParameter(jrkParameter.ForwardLossLimit));
-            jrk.setJrkParameter(jrkParameter.ReverseLossLimit,
-                cachedParameters.getJrkParameter(jrkParameter.ReverseLossLimit));
-            jrk.reinitialize();
-            jrk.motorOff();
-            // Wait twice the device's reset-integral timeout, capped at 100, so at most 200 ms (a
-            // timeout of 30 gives 60 ms). The motor is switched off once before and once after
-            // this wait.
-            System.Threading.Thread.Sleep((int)(Math.Min((int)cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout), 100)*2));
-            jrk.motorOff();
-            
-            suppressEvents = false;
 
             if (detected)
                 EnableApplyButton(null,null);
@@ -476,8 +484,15 @@ namespace Pololu.Jrk
 
             System.IO.Stream stream = saveFileDialog.OpenFile();
             System.IO.StreamWriter writer = new System.IO.StreamWriter(stream);
-            ConfigurationFile.save(writer, this);
-            writer.Close();
+            try
+            {
+                ConfigurationFile.save(writer, this);
+                writer.Close();
+            }
+            catch (Exception exception)
+            {
+                displayException(exception);
+            }
             stream.Close();
         }
 
@@ -488,6 +503,7 @@ namespace Pololu.Jrk
                 displayException("You must first connect to a jrk.");
                 return;
             }
+            System.IO.Stream stream = null;
             try
             {
                 OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -497,7 +513,7 @@ namespace Pololu.Jrk
                 if (DialogResult.OK != openFileDialog.ShowDialog())
                     return;
 
-                System.IO.Stream stream = openFileDialog.OpenFile();
+                stream = openFileDialog.OpenFile();
                 System.IO.StreamReader reader = new System.IO.StreamReader(stream);
                 ConfigurationFile.load(reader, this);
                 // Dependent values are recomputed from the loaded settings before the reader is
@@ -509,6 +525,11 @@ namespace Pololu.Jrk
             catch (Exception exception)
             {
                 displayException(exception);
+            }
+            finally
+            {
+                if (stream != null)
+                    stream.Close();
             }
         }
 

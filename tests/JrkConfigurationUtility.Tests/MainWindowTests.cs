@@ -352,6 +352,16 @@ namespace Pololu.Jrk.Tests
             Assert.True(get<CheckBox>("motorInvert").Checked);
             Assert.StartsWith("The motor is inverted.", messages[3]);
             Assert.Equal(1u, device().getJrkParameter(jrkParameter.MotorInvert));
+
+            // The controller is unplugged at the centering prompt: the form's handlers work again.
+            click("ApplyButton");
+            pins(2048, 500);
+            answer("OK");
+            answer("OK", f => SimulatedJrk.devices[0].inBootloader = true);
+            Assert.ThrowsAny<Exception>(() => click("motorDirectionDetect"));
+            SimulatedJrk.devices[0].inBootloader = false;
+            get<NumericUpDown>("serialDeviceNumber").Value = 30;
+            Assert.True(get<Button>("ApplyButton").Enabled);
         }
 
         [Fact]
