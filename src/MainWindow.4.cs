@@ -293,7 +293,6 @@ namespace Pololu.Jrk
                 if ((jrk.getVariables().errorFlagBits & ~0x09) != 0)
                 {
                     displayException("An error is stopping the motor.  You must fix this before detecting the direction.");
-                    suppressEvents = false;
                     return;
                 }
 
@@ -302,7 +301,6 @@ namespace Pololu.Jrk
                 if((byte)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
                 {
                     displayException("Feedback mode must be Analog to detect the motor direction.");
-                    suppressEvents = false;
                     return;
                 }
 
