@@ -1,4 +1,4 @@
-namespace WindowsFormsApplication1.Properties {
+namespace Pololu.Jrk.Properties {
     
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
