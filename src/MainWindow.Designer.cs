@@ -169,8 +169,8 @@ namespace Pololu.Jrk
             this.labelMotorPwmFrequency = new System.Windows.Forms.Label();
             this.motorPwmFrequency = new System.Windows.Forms.ComboBox();
             this.ErrorTab = new System.Windows.Forms.TabPage();
-            this.errorControl2 = new Pololu.Jrk.ErrorControl();
-            this.errorControl1 = new Pololu.Jrk.ErrorControl();
+            this.errorSerialBufferFull = new Pololu.Jrk.ErrorControl();
+            this.errorSerialOverrun = new Pololu.Jrk.ErrorControl();
             this.clearErrorsButton = new System.Windows.Forms.Button();
             this.resetCountsButton = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
@@ -2249,8 +2249,8 @@ namespace Pololu.Jrk
             // 
             // ErrorTab
             // 
-            this.ErrorTab.Controls.Add(this.errorControl2);
-            this.ErrorTab.Controls.Add(this.errorControl1);
+            this.ErrorTab.Controls.Add(this.errorSerialBufferFull);
+            this.ErrorTab.Controls.Add(this.errorSerialOverrun);
             this.ErrorTab.Controls.Add(this.clearErrorsButton);
             this.ErrorTab.Controls.Add(this.resetCountsButton);
             this.ErrorTab.Controls.Add(this.label2);
@@ -2276,40 +2276,40 @@ namespace Pololu.Jrk
             this.ErrorTab.Text = "Errors";
             this.ErrorTab.UseVisualStyleBackColor = true;
             // 
-            // errorControl2
+            // errorSerialBufferFull
             // 
-            this.errorControl2.AlwaysEnabled = false;
-            this.errorControl2.AlwaysLatched = true;
-            this.errorControl2.BackColor = System.Drawing.SystemColors.Control;
-            this.errorControl2.Count = ((uint)(0u));
-            this.errorControl2.Enable = false;
-            this.errorControl2.Error = Pololu.Jrk.jrkError.SerialBufferFull;
-            this.errorControl2.ErrorName = "Serial RX buffer full";
-            this.errorControl2.Latch = false;
-            this.errorControl2.Location = new System.Drawing.Point(8, 257);
-            this.errorControl2.Margin = new System.Windows.Forms.Padding(0);
-            this.errorControl2.Name = "errorControl2";
-            this.errorControl2.Padding = new System.Windows.Forms.Padding(2);
-            this.errorControl2.Size = new System.Drawing.Size(700, 23);
-            this.errorControl2.Stopping = false;
-            this.errorControl2.TabIndex = 45;
+            this.errorSerialBufferFull.AlwaysEnabled = false;
+            this.errorSerialBufferFull.AlwaysLatched = true;
+            this.errorSerialBufferFull.BackColor = System.Drawing.SystemColors.Control;
+            this.errorSerialBufferFull.Count = ((uint)(0u));
+            this.errorSerialBufferFull.Enable = false;
+            this.errorSerialBufferFull.Error = Pololu.Jrk.jrkError.SerialBufferFull;
+            this.errorSerialBufferFull.ErrorName = "Serial RX buffer full";
+            this.errorSerialBufferFull.Latch = false;
+            this.errorSerialBufferFull.Location = new System.Drawing.Point(8, 257);
+            this.errorSerialBufferFull.Margin = new System.Windows.Forms.Padding(0);
+            this.errorSerialBufferFull.Name = "errorSerialBufferFull";
+            this.errorSerialBufferFull.Padding = new System.Windows.Forms.Padding(2);
+            this.errorSerialBufferFull.Size = new System.Drawing.Size(700, 23);
+            this.errorSerialBufferFull.Stopping = false;
+            this.errorSerialBufferFull.TabIndex = 45;
             // 
-            // errorControl1
+            // errorSerialOverrun
             // 
-            this.errorControl1.AlwaysEnabled = false;
-            this.errorControl1.AlwaysLatched = true;
-            this.errorControl1.Count = ((uint)(0u));
-            this.errorControl1.Enable = false;
-            this.errorControl1.Error = Pololu.Jrk.jrkError.SerialOverrun;
-            this.errorControl1.ErrorName = "Serial overrun";
-            this.errorControl1.Latch = false;
-            this.errorControl1.Location = new System.Drawing.Point(8, 234);
-            this.errorControl1.Margin = new System.Windows.Forms.Padding(0);
-            this.errorControl1.Name = "errorControl1";
-            this.errorControl1.Padding = new System.Windows.Forms.Padding(2);
-            this.errorControl1.Size = new System.Drawing.Size(700, 23);
-            this.errorControl1.Stopping = false;
-            this.errorControl1.TabIndex = 44;
+            this.errorSerialOverrun.AlwaysEnabled = false;
+            this.errorSerialOverrun.AlwaysLatched = true;
+            this.errorSerialOverrun.Count = ((uint)(0u));
+            this.errorSerialOverrun.Enable = false;
+            this.errorSerialOverrun.Error = Pololu.Jrk.jrkError.SerialOverrun;
+            this.errorSerialOverrun.ErrorName = "Serial overrun";
+            this.errorSerialOverrun.Latch = false;
+            this.errorSerialOverrun.Location = new System.Drawing.Point(8, 234);
+            this.errorSerialOverrun.Margin = new System.Windows.Forms.Padding(0);
+            this.errorSerialOverrun.Name = "errorSerialOverrun";
+            this.errorSerialOverrun.Padding = new System.Windows.Forms.Padding(2);
+            this.errorSerialOverrun.Size = new System.Drawing.Size(700, 23);
+            this.errorSerialOverrun.Stopping = false;
+            this.errorSerialOverrun.TabIndex = 44;
             // 
             // clearErrorsButton
             // 
@@ -2897,11 +2897,11 @@ namespace Pololu.Jrk
         private ErrorControl errorSerialProtocol;
         private ErrorControl errorSerialCRC;
         /// <summary>
-        /// errorControl1 and errorControl2 (serial overrun, RX buffer full) are always latched and
-        /// have no ValueChanged handler, so changing them does not enable Apply.
+        /// errorSerialOverrun and errorSerialBufferFull are always latched and have no ValueChanged
+        /// handler, so changing them does not enable Apply.
         /// </summary>
-        private ErrorControl errorControl1;
-        private ErrorControl errorControl2;
+        private ErrorControl errorSerialOverrun;
+        private ErrorControl errorSerialBufferFull;
         private System.Windows.Forms.Button motorDirectionDetect;
         private System.Windows.Forms.CheckBox motorInvert;
         private System.Windows.Forms.Label labelMotorPwmFrequency;
