@@ -1723,7 +1723,7 @@ namespace Pololu.Jrk
             0});
             this.derivativeConstantControl.LabelText = "Derivative Coefficient";
             this.derivativeConstantControl.Location = new System.Drawing.Point(420, 3);
-            this.derivativeConstantControl.MulitiplierValue = new decimal(new int[] {
+            this.derivativeConstantControl.MultiplierValue = new decimal(new int[] {
             0,
             0,
             0,
@@ -1746,7 +1746,7 @@ namespace Pololu.Jrk
             0});
             this.integralConstantControl.LabelText = "Integral Coefficient";
             this.integralConstantControl.Location = new System.Drawing.Point(214, 3);
-            this.integralConstantControl.MulitiplierValue = new decimal(new int[] {
+            this.integralConstantControl.MultiplierValue = new decimal(new int[] {
             0,
             0,
             0,
@@ -1769,7 +1769,7 @@ namespace Pololu.Jrk
             0});
             this.proportionalConstantControl.LabelText = "Proportional Coefficient";
             this.proportionalConstantControl.Location = new System.Drawing.Point(8, 3);
-            this.proportionalConstantControl.MulitiplierValue = new decimal(new int[] {
+            this.proportionalConstantControl.MultiplierValue = new decimal(new int[] {
             0,
             0,
             0,
@@ -2715,7 +2715,7 @@ namespace Pololu.Jrk
             0});
             this.pidConstantControl2.LabelText = "Proportional";
             this.pidConstantControl2.Location = new System.Drawing.Point(8, 3);
-            this.pidConstantControl2.MulitiplierValue = new decimal(new int[] {
+            this.pidConstantControl2.MultiplierValue = new decimal(new int[] {
             0,
             0,
             0,

@@ -126,14 +126,14 @@ namespace Pololu.Jrk
         case jrkParameter.FeedbackDisconnectMinimum: return (ushort)feedbackDisconnectMinimum.Value;
         case jrkParameter.FeedbackDisconnectMaximum: return (ushort)feedbackDisconnectMaximum.Value;
 
-        case jrkParameter.ProportionalMultiplier: return (ushort)proportionalConstantControl.MulitiplierValue;
+        case jrkParameter.ProportionalMultiplier: return (ushort)proportionalConstantControl.MultiplierValue;
         case jrkParameter.ProportionalExponent: return (ushort)proportionalConstantControl.ExponentValue;
 
-        case jrkParameter.IntegralMultiplier: return (ushort)integralConstantControl.MulitiplierValue;
+        case jrkParameter.IntegralMultiplier: return (ushort)integralConstantControl.MultiplierValue;
         // The stored exponent is three less than the one shown, so 5 is stored as 2.
         case jrkParameter.IntegralExponent: return (ushort)(integralConstantControl.ExponentValue - 3);
 
-        case jrkParameter.DerivativeMultiplier: return (ushort)derivativeConstantControl.MulitiplierValue;
+        case jrkParameter.DerivativeMultiplier: return (ushort)derivativeConstantControl.MultiplierValue;
         case jrkParameter.DerivativeExponent: return (ushort)derivativeConstantControl.ExponentValue;
         case jrkParameter.PIDPeriod: return (ushort)pidPeriod.Value;
         case jrkParameter.IntegralLimit: return (ushort)pidIntegralLimit.Value;

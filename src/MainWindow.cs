@@ -465,11 +465,11 @@ namespace Pololu.Jrk
                 case jrkParameter.NeverSuspend: neverSuspend.Checked = value == 1; break;
 
                 // PID
-                case jrkParameter.ProportionalMultiplier: proportionalConstantControl.MulitiplierValue = value; break;
+                case jrkParameter.ProportionalMultiplier: proportionalConstantControl.MultiplierValue = value; break;
                 case jrkParameter.ProportionalExponent: proportionalConstantControl.ExponentValue = value; break;
-                case jrkParameter.IntegralMultiplier: integralConstantControl.MulitiplierValue = value; break;
+                case jrkParameter.IntegralMultiplier: integralConstantControl.MultiplierValue = value; break;
                 case jrkParameter.IntegralExponent: integralConstantControl.ExponentValue = value + 3; break; // +3 to convert serial value to display value
-                case jrkParameter.DerivativeMultiplier: derivativeConstantControl.MulitiplierValue = value; break;
+                case jrkParameter.DerivativeMultiplier: derivativeConstantControl.MultiplierValue = value; break;
                 case jrkParameter.DerivativeExponent: derivativeConstantControl.ExponentValue = value; break;
                 case jrkParameter.PIDPeriod: pidPeriod.Value = value; break;
                 case jrkParameter.IntegralLimit: pidIntegralLimit.Value = value; break;

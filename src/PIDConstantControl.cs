@@ -46,7 +46,7 @@ namespace Pololu.Jrk
             }
         }
 
-        public decimal MulitiplierValue
+        public decimal MultiplierValue
         {
             get
             {
