@@ -389,7 +389,7 @@ namespace Pololu.Jrk
             motor_neutral = 0x800;
 
             int direction = 1;
-            if (feedback1 >= 0x800)
+            if (feedback1 >= motor_neutral)
                 direction = -1; // We're above neutral, so drive the target down.
 
             // Ramp the target away from 0x800 in steps of 32 (32, 64, ... 4064) and wait 50 ms per

@@ -46,7 +46,7 @@ namespace Pololu.Jrk
         case jrkParameter.BrakeDurationReverseByte: return (uint)brakeDurationReverse.Value/5;
 
         // A radio button is a boolean value, but the jrk wants a byte, so best to cast the 0/1 as a byte.
-        case jrkParameter.WhenOff: return (byte)(whenOffCoast.Checked ? 1 : 0);
+        case jrkParameter.WhenOff: return (byte)(whenOffCoast.Checked ? jrkWhenOff.Coast : jrkWhenOff.Brake);
 
         // Each enabled error sets the bit at its BitNumber, so enabling bits 0 and 2 gives 5. With
         // none enabled the mask is 0, and only bits 0 to 15 fit in the ushort.
@@ -105,10 +105,10 @@ namespace Pololu.Jrk
         // The radio buttons map to 0 to 3 in this order. If none of the first three is checked,
         // the result is 3.
         case jrkParameter.SerialMode:
-          if (serialModeUsbDualPort.Checked) return 0;
-          else if (serialModeUsbChained.Checked) return 1;
-          else if (serialModeUartDetectBaud.Checked) return 2;
-          else return 3;
+          if (serialModeUsbDualPort.Checked) return (byte)jrkSerialMode.UsbDualPort;
+          else if (serialModeUsbChained.Checked) return (byte)jrkSerialMode.UsbChained;
+          else if (serialModeUartDetectBaud.Checked) return (byte)jrkSerialMode.UartDetectBaudRate;
+          else return (byte)jrkSerialMode.UartFixedBaudRate;
 
         case jrkParameter.NeverSuspend: return (byte)(neverSuspend.Checked ? 1 : 0);
 

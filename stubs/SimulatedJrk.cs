@@ -214,7 +214,7 @@ namespace Pololu.UsbWrapper
                 BitConverter.GetBytes((short)fields[i]).CopyTo(data, 2 * i);
             data[16] = 0;
             errorsOccurred = 0;
-            return 17;
+            return JrkDevice.variablesSize;
         }
     }
 }
