@@ -174,7 +174,7 @@ namespace Pololu.Jrk
         if (ackNak != 0x53)
         {
           throw new Exception("There was error erasing the old firmware." +
-              "  Expected response " + (byte)0x53 + " from device but received response " + (byte)ackNak + ".");
+              "  Expected response " + 0x53 + " from device but received response " + (byte)ackNak + ".");
         }
 
         setStatusText("Uploading new firmware to " + Jrk.productName + "...",

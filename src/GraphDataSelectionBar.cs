@@ -56,7 +56,7 @@ namespace Pololu.Jrk
             get { return (int)displayLimit.Maximum; }
             // Lowering Maximum below the current value pulls the value down to it, and Minimum too
             // if it was larger.
-            set { displayLimit.Maximum = (decimal)value; }
+            set { displayLimit.Maximum = value; }
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Pololu.Jrk
         public int LimitMinimum
         {
             get { return (int)displayLimit.Minimum; }
-            set { displayLimit.Minimum = (decimal)value; }
+            set { displayLimit.Minimum = value; }
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Pololu.Jrk
             get { return (int)displayLimit.Value; }
             // The value must lie within Minimum..Maximum (1–5000 as designed) or NumericUpDown
             // throws ArgumentOutOfRangeException, so set both limits before the value.
-            set { displayLimit.Value = (decimal)value; }
+            set { displayLimit.Value = value; }
         }
 
         /// <summary>

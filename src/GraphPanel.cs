@@ -104,7 +104,7 @@ namespace Pololu.Jrk
             //uses a vertical mirrored version of the world transform.
             g.ScaleTransform(
                 PlotSize.Width / (MaximumXValue - MinimumXValue),
-                -((float)(PlotSize.Height - 4)) / (MaximumDataValue - MinimumDataValue));
+                -(PlotSize.Height - 4) / (MaximumDataValue - MinimumDataValue));
             //this reposition origin back to 0,0
             g.TranslateTransform(-MinimumXValue, -MaximumDataValue);
         }
@@ -721,14 +721,14 @@ namespace Pololu.Jrk
                 {
                     // This gives divisions + 1 evenly spaced values that include both ends. For x
                     // 0..100 with 10 divisions, that is 0, 10, ..., 100.
-                    x = (float)idx * (this.MaximumXValue - this.MinimumXValue) / this.HorizontalDivisions + this.MinimumXValue;
+                    x = idx * (this.MaximumXValue - this.MinimumXValue) / this.HorizontalDivisions + this.MinimumXValue;
                     horizontalLines.Add(new PointF(x, 0));
                 }
                 //horiz divider lines are at set intervals vertically
                 verticalLines.Add(new PointF(0, 0)); //always start with 0 centered
                 for (idx = 0; idx <= this.VerticalDivisions; ++idx)
                 {
-                    y = (float)idx * (this.MaximumDataValue - this.MinimumDataValue) / this.VerticalDivisions + this.MinimumDataValue;
+                    y = idx * (this.MaximumDataValue - this.MinimumDataValue) / this.VerticalDivisions + this.MinimumDataValue;
                     verticalLines.Add(new PointF(0, y));
                 }
                 //draw regular divider lines

@@ -91,7 +91,7 @@ namespace Pololu.Jrk
 
             // This compares the device's stored mode with the combo box index, so the combo items
             // must be in the same order as the mode values.
-            if ((ulong)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (ulong)feedbackMode.SelectedIndex)
+            if (cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != feedbackMode.SelectedIndex)
             {
                 displayException("You must apply the new feedback mode before using the Feedback Detect function." +
                     "  Please click the \"" + ApplyButton.Text + "\" button.");
@@ -169,7 +169,7 @@ namespace Pololu.Jrk
             }
 
             // The combo box index must equal the stored mode value; see the feedback check above.
-            if ((ulong)cachedParameters.getJrkParameter(jrkParameter.InputMode) != (ulong)inputMode.SelectedIndex)
+            if (cachedParameters.getJrkParameter(jrkParameter.InputMode) != inputMode.SelectedIndex)
             {
                 displayException("You must apply the new input mode before using the Learn Input Range function.");
                 return;
@@ -298,7 +298,7 @@ namespace Pololu.Jrk
 
                 // Checking for analog feedback is probably unnecessary due to the checks above, but there could be
                 // other error flags that are still set so there's no harm in checking.
-                if((byte)cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
+                if(cachedParameters.getJrkParameter(jrkParameter.FeedbackMode) != (byte)feedback_mode.ANALOG_MODE)
                 {
                     displayException("Feedback mode must be Analog to detect the motor direction.");
                     return;
@@ -344,7 +344,7 @@ namespace Pololu.Jrk
                     // Wait twice the device's reset-integral timeout, capped at 100, so at most 200 ms (a
                     // timeout of 30 gives 60 ms). The motor is switched off once before and once after
                     // this wait.
-                    System.Threading.Thread.Sleep((int)(Math.Min((int)cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout), 100)*2));
+                    System.Threading.Thread.Sleep(Math.Min((int)cachedParameters.getJrkParameter(jrkParameter.ResetIntegralTimeout), 100)*2);
                     jrk.motorOff();
                 }
             }

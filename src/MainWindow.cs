@@ -415,19 +415,19 @@ namespace Pololu.Jrk
                 case jrkParameter.InputMode: inputMode.SelectedIndex = (int)value; break;
                 // Refreshes the asymmetry checkbox now, since the other scaling values may not
                 // have arrived yet.
-                case jrkParameter.InputMinimum: inputMinimum.Value = (int)value; updateControlAsymmetric(); break;
-                case jrkParameter.InputMaximum: inputMaximum.Value = (int)value; updateControlAsymmetric(); break;
+                case jrkParameter.InputMinimum: inputMinimum.Value = value; updateControlAsymmetric(); break;
+                case jrkParameter.InputMaximum: inputMaximum.Value = value; updateControlAsymmetric(); break;
 
                 // Output
-                case jrkParameter.OutputMinimum: outputMinimum.Value = (int)value; updateControlAsymmetric(); break;
-                case jrkParameter.OutputNeutral: outputNeutral.Value = (int)value; updateControlAsymmetric(); break;
-                case jrkParameter.OutputMaximum: outputMaximum.Value = (int)value; updateControlAsymmetric(); break;
+                case jrkParameter.OutputMinimum: outputMinimum.Value = value; updateControlAsymmetric(); break;
+                case jrkParameter.OutputNeutral: outputNeutral.Value = value; updateControlAsymmetric(); break;
+                case jrkParameter.OutputMaximum: outputMaximum.Value = value; updateControlAsymmetric(); break;
 
                 // Input scaling
-                case jrkParameter.InputNeutralMax: inputNeutralMax.Value = (int)value; updateControlAsymmetric(); break;
-                case jrkParameter.InputNeutralMin: inputNeutralMin.Value = (int)value; updateControlAsymmetric(); break;
-                case jrkParameter.InputDisconnectMinimum: inputDisconnectMinimum.Value = (int)value; updateControlAsymmetric(); break;
-                case jrkParameter.InputDisconnectMaximum: inputDisconnectMaximum.Value = (int)value; updateControlAsymmetric(); break;
+                case jrkParameter.InputNeutralMax: inputNeutralMax.Value = value; updateControlAsymmetric(); break;
+                case jrkParameter.InputNeutralMin: inputNeutralMin.Value = value; updateControlAsymmetric(); break;
+                case jrkParameter.InputDisconnectMinimum: inputDisconnectMinimum.Value = value; updateControlAsymmetric(); break;
+                case jrkParameter.InputDisconnectMaximum: inputDisconnectMaximum.Value = value; updateControlAsymmetric(); break;
 
                 // Input Analog Settings
                 case jrkParameter.InputAnalogSamplesToAverage: InputAnalogSamples.SelectedIndex = (int)value; break;
@@ -483,11 +483,11 @@ namespace Pololu.Jrk
                 case jrkParameter.FeedbackMinimum: feedbackMinimum.Value = value; break;
                 case jrkParameter.FeedbackMaximum: feedbackMaximum.Value = value; break;
                 case jrkParameter.FeedbackPowerWithAux: feedbackPowerWithAux.Checked = value == 1; break;
-                case jrkParameter.FeedbackClampDeadzone: feedbackDeadzone.Value = (int)value; break;
+                case jrkParameter.FeedbackClampDeadzone: feedbackDeadzone.Value = value; break;
 
                 // Feedback Scaling
-                case jrkParameter.FeedbackDisconnectMinimum: feedbackDisconnectMinimum.Value = (int)value; break;
-                case jrkParameter.FeedbackDisconnectMaximum: feedbackDisconnectMaximum.Value = (int)value; break;
+                case jrkParameter.FeedbackDisconnectMinimum: feedbackDisconnectMinimum.Value = value; break;
+                case jrkParameter.FeedbackDisconnectMaximum: feedbackDisconnectMaximum.Value = value; break;
 
                 // Motor settings
                 case jrkParameter.MotorPwmFrequencyByte: motorPwmFrequency.SelectedIndex = (int)value; break;

@@ -114,7 +114,7 @@ namespace Pololu.Jrk
             // This is the buffer stride per returned point. A window of 600 readings with
             // maxPoints 200 gives 3.0, so every third reading is taken. It is clamped to 1 so that
             // a short window never returns the same reading twice.
-            float idxPerPoint = (float)(newestIdx - oldestIdx + 1) / (float)maxPoints;
+            float idxPerPoint = (float)(newestIdx - oldestIdx + 1) / maxPoints;
             if (idxPerPoint < 1)
                 idxPerPoint = 1;
 
