@@ -17,7 +17,7 @@ namespace Pololu.Jrk
                 }
                 else
                 {
-                    Version application_version = Assembly.GetAssembly(new AppInfo().GetType()).GetName().Version;
+                    Version application_version = Assembly.GetAssembly(typeof(AppInfo)).GetName().Version;
                     return application_version.Major + "." + application_version.Minor;
                 }
             }

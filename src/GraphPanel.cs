@@ -117,8 +117,7 @@ namespace Pololu.Jrk
             {
                 // Measured from ClientSize, as the setter and the background bitmap are, so any
                 // border stays outside the plot.
-                Size pSize = this.ClientSize;
-                return new Size(pSize.Width - Margins.Left - Margins.Right, pSize.Height - Margins.Top - Margins.Bottom);
+                return new Size(this.ClientSize.Width - Margins.Left - Margins.Right, this.ClientSize.Height - Margins.Top - Margins.Bottom);
             }
             set
             {
@@ -134,9 +133,8 @@ namespace Pololu.Jrk
         {
             get
             {
-                Padding margins = Margins;
                 return new Rectangle(
-                    margins.Left,
+                    Margins.Left,
                     Margins.Top,
                     this.PlotSize.Width,
                     this.PlotSize.Height);
@@ -552,8 +550,7 @@ namespace Pololu.Jrk
             // a resize, replay them under the current transform.
             pathList.Add(new PathData(path.PathPoints, color));
             //draw it here, then make sure the transform is refreshed and it is drawn next time we paint
-            Rectangle pr = PlotRect;
-            Rectangle invalidateArea = new Rectangle(pr.Left, pr.Top, pr.Width, pr.Height);
+            Rectangle invalidateArea = PlotRect;
             using (Graphics g = newGraphics())
             {
                 using (Pen pen = new Pen(color))
@@ -823,8 +820,7 @@ namespace Pololu.Jrk
                 }//end drawAll
                 //draw paths
                 {//closing braces are for commenting code easily
-                    Rectangle pr = PlotRect;
-                    Rectangle invalidateArea = new Rectangle(pr.Left, pr.Top, pr.Width, pr.Height);
+                    Rectangle invalidateArea = PlotRect;
                     // Stored paths are clipped to the plot so that traces outside the data range
                     // cannot draw over the margins or labels.
                     g.SetClip(invalidateArea);

@@ -185,22 +185,17 @@ namespace Pololu.Jrk
 
         private void LearnInput()
         {
-            Variables vars;
-
             if (!command("Set input to maximum position, then click OK.","Learn Input"))
                 return;
-			vars = jrk.getVariables();
-            ushort input1 = vars.input;
+            ushort input1 = jrk.getVariables().input;
 
             if (!command("Set input to minimum position, then click OK.","Learn Input"))
                 return;
-            vars = jrk.getVariables();
-            ushort input2 = vars.input;
+            ushort input2 = jrk.getVariables().input;
 
             if (!command("Set input to neutral position, then click OK.","Learn Input"))
                 return;
-            vars = jrk.getVariables();
-            ushort neutral = vars.input;
+            ushort neutral = jrk.getVariables().input;
 
             suppressEvents = true;
             updateInputNeutral(neutral);
